@@ -7,7 +7,7 @@ public partial class MainForm : System.Windows.Forms.Form {
     protected override void Dispose (bool disposing) {
         // components is set to null in the constructor and never assigned here, so this branch
         // never runs. Only the base disposal runs.
-        if (disposing == true && (System.Object) components != null)
+        if (disposing && components != null)
             components.Dispose ();
         base.Dispose (disposing);
     }
