@@ -35,7 +35,7 @@ public partial class MainForm : System.Windows.Forms.Form {
         this.speedIn.TabIndex = 1;
         // This placeholder is not numeric. It must be replaced before a calculation can succeed.
         this.speedIn.Text = "mph";
-        this.speedIn.TextChanged += new System.EventHandler (this.textBox1_TextChanged);
+        this.speedIn.TextChanged += new System.EventHandler (this.speedIn_TextChanged);
         this.calcButton.BackColor = System.Drawing.SystemColors.Highlight;
         this.calcButton.Font = new System.Drawing.Font ("Tahoma", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte) (0)));
         this.calcButton.Location = new System.Drawing.Point (16, 216);
@@ -59,12 +59,12 @@ public partial class MainForm : System.Windows.Forms.Form {
         this.bigRingText.Name = "bigRingText";
         this.bigRingText.TabIndex = 5;
         this.bigRingText.Text = "";
-        this.bigRingText.TextChanged += new System.EventHandler (this.textBox1_TextChanged_1);
+        this.bigRingText.TextChanged += new System.EventHandler (this.bigRingText_TextChanged);
         this.smallRingText.Location = new System.Drawing.Point (176, 160);
         this.smallRingText.Name = "smallRingText";
         this.smallRingText.TabIndex = 6;
         this.smallRingText.Text = "";
-        this.smallRingText.TextChanged += new System.EventHandler (this.textBox2_TextChanged);
+        this.smallRingText.TextChanged += new System.EventHandler (this.smallRingText_TextChanged);
         this.bigRingLabel.Font = new System.Drawing.Font ("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte) (0)));
         this.bigRingLabel.Location = new System.Drawing.Point (0, 80);
         this.bigRingLabel.Name = "bigRingLabel";
@@ -98,7 +98,7 @@ public partial class MainForm : System.Windows.Forms.Form {
     private static void Main () {
         System.Windows.Forms.Application.Run (new MainForm ());
     }
-    private void textBox1_TextChanged (System.Object sender, System.EventArgs e) {
+    private void speedIn_TextChanged (System.Object sender, System.EventArgs e) {
     }
     private void calcButton_Click (System.Object sender, System.EventArgs e) {
         // The three fields are converted in order, so the first bad field raises the exception.
@@ -123,9 +123,9 @@ public partial class MainForm : System.Windows.Forms.Form {
             System.Console.WriteLine ("The string pointed to null.");
         }
     }
-    private void textBox1_TextChanged_1 (System.Object sender, System.EventArgs e) {
+    private void bigRingText_TextChanged (System.Object sender, System.EventArgs e) {
     }
-    private void textBox2_TextChanged (System.Object sender, System.EventArgs e) {
+    private void smallRingText_TextChanged (System.Object sender, System.EventArgs e) {
     }
     private void outText_TextChanged (System.Object sender, System.EventArgs e) {
     }
